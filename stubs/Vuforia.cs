@@ -13,9 +13,7 @@ namespace Vuforia
             started += callback;
         }
 
-        /// <summary>
-        /// Starts the camera at the given rate, then runs the started callbacks.
-        /// </summary>
+        // Starts the camera at the given rate, then runs the started callbacks.
         public void Start(int cameraFps)
         {
             VuforiaRenderer.Instance.cameraFps = cameraFps;
